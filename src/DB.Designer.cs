@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -867,7 +867,7 @@ namespace TALTAREL.Models
                 if (_ConsultingID != value)
                 {
                     ReportPropertyChanging("ConsultingID");
-                    _ConsultingID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ConsultingID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ConsultingID");
                 }
             }
@@ -888,7 +888,7 @@ namespace TALTAREL.Models
             set
             {
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Status");
             }
         }
@@ -908,7 +908,7 @@ namespace TALTAREL.Models
             set
             {
                 ReportPropertyChanging("ConsultingQuestions");
-                _ConsultingQuestions = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ConsultingQuestions = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ConsultingQuestions");
             }
         }
@@ -928,7 +928,7 @@ namespace TALTAREL.Models
             set
             {
                 ReportPropertyChanging("ConsultingAnwsers");
-                _ConsultingAnwsers = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ConsultingAnwsers = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ConsultingAnwsers");
             }
         }
@@ -948,7 +948,7 @@ namespace TALTAREL.Models
             set
             {
                 ReportPropertyChanging("ConsultingDesction");
-                _ConsultingDesction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ConsultingDesction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ConsultingDesction");
             }
         }
@@ -968,7 +968,7 @@ namespace TALTAREL.Models
             set
             {
                 ReportPropertyChanging("DatePost");
-                _DatePost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DatePost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DatePost");
             }
         }

@@ -5,9 +5,9 @@ namespace TALTAREL.Models
     #region Entities
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="Event")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="Event")]
     [global::System.Serializable()]
-    public partial class Event : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Event : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -31,7 +31,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property EventID in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EventID
         {
@@ -45,7 +45,7 @@ namespace TALTAREL.Models
                 {
                     OnEventIDChanging(value);
                     ReportPropertyChanging("EventID");
-                    _EventID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EventID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EventID");
                     OnEventIDChanged();
                 }
@@ -58,7 +58,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property Status in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -70,7 +70,7 @@ namespace TALTAREL.Models
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -82,7 +82,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property FK_EventParentID in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> FK_EventParentID
         {
@@ -94,7 +94,7 @@ namespace TALTAREL.Models
             {
                 OnFK_EventParentIDChanging(value);
                 ReportPropertyChanging("FK_EventParentID");
-                _FK_EventParentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FK_EventParentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FK_EventParentID");
                 OnFK_EventParentIDChanged();
             }
@@ -106,7 +106,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property FK_AlbumID in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> FK_AlbumID
         {
@@ -118,7 +118,7 @@ namespace TALTAREL.Models
             {
                 OnFK_AlbumIDChanging(value);
                 ReportPropertyChanging("FK_AlbumID");
-                _FK_AlbumID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FK_AlbumID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FK_AlbumID");
                 OnFK_AlbumIDChanged();
             }
@@ -130,7 +130,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property EventName in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventName
         {
@@ -142,7 +142,7 @@ namespace TALTAREL.Models
             {
                 OnEventNameChanging(value);
                 ReportPropertyChanging("EventName");
-                _EventName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EventName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EventName");
                 OnEventNameChanged();
             }
@@ -154,7 +154,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property Description in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -166,7 +166,7 @@ namespace TALTAREL.Models
             {
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -178,7 +178,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property EventContent in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventContent
         {
@@ -190,7 +190,7 @@ namespace TALTAREL.Models
             {
                 OnEventContentChanging(value);
                 ReportPropertyChanging("EventContent");
-                _EventContent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EventContent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EventContent");
                 OnEventContentChanged();
             }
@@ -202,7 +202,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property Datepost in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Datepost
         {
@@ -214,7 +214,7 @@ namespace TALTAREL.Models
             {
                 OnDatepostChanging(value);
                 ReportPropertyChanging("Datepost");
-                _Datepost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Datepost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Datepost");
                 OnDatepostChanged();
             }
@@ -226,7 +226,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property EventLocation in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventLocation
         {
@@ -238,7 +238,7 @@ namespace TALTAREL.Models
             {
                 OnEventLocationChanging(value);
                 ReportPropertyChanging("EventLocation");
-                _EventLocation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EventLocation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EventLocation");
                 OnEventLocationChanged();
             }
@@ -250,7 +250,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property EventTime in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventTime
         {
@@ -262,7 +262,7 @@ namespace TALTAREL.Models
             {
                 OnEventTimeChanging(value);
                 ReportPropertyChanging("EventTime");
-                _EventTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EventTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EventTime");
                 OnEventTimeChanged();
             }
@@ -274,7 +274,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property EventDate in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime EventDate
         {
@@ -286,7 +286,7 @@ namespace TALTAREL.Models
             {
                 OnEventDateChanging(value);
                 ReportPropertyChanging("EventDate");
-                _EventDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EventDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EventDate");
                 OnEventDateChanged();
             }
@@ -298,7 +298,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property EventAgeJoint in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventAgeJoint
         {
@@ -310,7 +310,7 @@ namespace TALTAREL.Models
             {
                 OnEventAgeJointChanging(value);
                 ReportPropertyChanging("EventAgeJoint");
-                _EventAgeJoint = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EventAgeJoint = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EventAgeJoint");
                 OnEventAgeJointChanged();
             }
@@ -322,7 +322,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property EventImages in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventImages
         {
@@ -334,7 +334,7 @@ namespace TALTAREL.Models
             {
                 OnEventImagesChanging(value);
                 ReportPropertyChanging("EventImages");
-                _EventImages = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EventImages = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EventImages");
                 OnEventImagesChanged();
             }
@@ -346,7 +346,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Property IsTypical in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsTypical
         {
@@ -358,7 +358,7 @@ namespace TALTAREL.Models
             {
                 OnIsTypicalChanging(value);
                 ReportPropertyChanging("IsTypical");
-                _IsTypical = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsTypical = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsTypical");
                 OnIsTypicalChanged();
             }
@@ -373,7 +373,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// There are no comments for Album in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Events_Album", "Album")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Events_Album", "Album")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -381,11 +381,11 @@ namespace TALTAREL.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Album>("DB.FK_Events_Album", "Album").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Album>("DB.FK_Events_Album", "Album").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Album>("DB.FK_Events_Album", "Album").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Album>("DB.FK_Events_Album", "Album").Value = value;
             }
         }
         /// <summary>
@@ -393,45 +393,45 @@ namespace TALTAREL.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Album> AlbumReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Album> AlbumReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Album>("DB.FK_Events_Album", "Album");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Album>("DB.FK_Events_Album", "Album");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Album>("DB.FK_Events_Album", "Album", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Album>("DB.FK_Events_Album", "Album", value);
                 }
             }
         }
         /// <summary>
         /// There are no comments for Comments in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Comment_Events", "Comment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Comment_Events", "Comment")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Comment> Comments
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Comment> Comments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Comment>("DB.FK_Comment_Events", "Comment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Comment>("DB.FK_Comment_Events", "Comment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Comment>("DB.FK_Comment_Events", "Comment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Comment>("DB.FK_Comment_Events", "Comment", value);
                 }
             }
         }
         /// <summary>
         /// There are no comments for EventParent in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Events_EventParents", "EventParent")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Events_EventParents", "EventParent")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -439,11 +439,11 @@ namespace TALTAREL.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EventParent>("DB.FK_Events_EventParents", "EventParent").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EventParent>("DB.FK_Events_EventParents", "EventParent").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EventParent>("DB.FK_Events_EventParents", "EventParent").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EventParent>("DB.FK_Events_EventParents", "EventParent").Value = value;
             }
         }
         /// <summary>
@@ -451,17 +451,17 @@ namespace TALTAREL.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<EventParent> EventParentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<EventParent> EventParentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EventParent>("DB.FK_Events_EventParents", "EventParent");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EventParent>("DB.FK_Events_EventParents", "EventParent");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EventParent>("DB.FK_Events_EventParents", "EventParent", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EventParent>("DB.FK_Events_EventParents", "EventParent", value);
                 }
             }
         }
@@ -474,9 +474,9 @@ namespace TALTAREL.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="EventParent")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="EventParent")]
     [global::System.Serializable()]
-    public partial class EventParent : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class EventParent : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -494,7 +494,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EventParentID
         {
@@ -508,7 +508,7 @@ namespace TALTAREL.Models
                 {
                     OnEventParentIDChanging(value);
                     ReportPropertyChanging("EventParentID");
-                    _EventParentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EventParentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EventParentID");
                     OnEventParentIDChanged();
                 }
@@ -521,7 +521,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -533,7 +533,7 @@ namespace TALTAREL.Models
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -545,7 +545,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventParentName
         {
@@ -557,7 +557,7 @@ namespace TALTAREL.Models
             {
                 OnEventParentNameChanging(value);
                 ReportPropertyChanging("EventParentName");
-                _EventParentName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EventParentName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EventParentName");
                 OnEventParentNameChanged();
             }
@@ -569,7 +569,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventParentDesc
         {
@@ -581,7 +581,7 @@ namespace TALTAREL.Models
             {
                 OnEventParentDescChanging(value);
                 ReportPropertyChanging("EventParentDesc");
-                _EventParentDesc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EventParentDesc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EventParentDesc");
                 OnEventParentDescChanged();
             }
@@ -596,42 +596,42 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Events_EventParents", "Event")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Events_EventParents", "Event")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Event> Events
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Event> Events
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Event>("DB.FK_Events_EventParents", "Event");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Event>("DB.FK_Events_EventParents", "Event");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Event>("DB.FK_Events_EventParents", "Event", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Event>("DB.FK_Events_EventParents", "Event", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Users_EventParents", "User")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Users_EventParents", "User")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<User> Users
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<User> Users
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<User>("DB.FK_Users_EventParents", "User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<User>("DB.FK_Users_EventParents", "User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<User>("DB.FK_Users_EventParents", "User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<User>("DB.FK_Users_EventParents", "User", value);
                 }
             }
         }
@@ -643,9 +643,9 @@ namespace TALTAREL.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="Friend")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="Friend")]
     [global::System.Serializable()]
-    public partial class Friend : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Friend : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -667,7 +667,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserID
         {
@@ -681,7 +681,7 @@ namespace TALTAREL.Models
                 {
                     OnUserIDChanging(value);
                     ReportPropertyChanging("UserID");
-                    _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UserID");
                     OnUserIDChanged();
                 }
@@ -694,7 +694,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FriendID
         {
@@ -708,7 +708,7 @@ namespace TALTAREL.Models
                 {
                     OnFriendIDChanging(value);
                     ReportPropertyChanging("FriendID");
-                    _FriendID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FriendID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FriendID");
                     OnFriendIDChanged();
                 }
@@ -721,7 +721,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -733,7 +733,7 @@ namespace TALTAREL.Models
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -745,7 +745,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -757,7 +757,7 @@ namespace TALTAREL.Models
             {
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -772,7 +772,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Friends_Users", "User")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Friends_Users", "User")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -780,11 +780,11 @@ namespace TALTAREL.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Friends_Users", "User").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Friends_Users", "User").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Friends_Users", "User").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Friends_Users", "User").Value = value;
             }
         }
         /// <summary>
@@ -792,17 +792,17 @@ namespace TALTAREL.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Friends_Users", "User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Friends_Users", "User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("DB.FK_Friends_Users", "User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("DB.FK_Friends_Users", "User", value);
                 }
             }
         }
@@ -815,9 +815,9 @@ namespace TALTAREL.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="MenuConfig")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="MenuConfig")]
     [global::System.Serializable()]
-    public partial class MenuConfig : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class MenuConfig : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -837,7 +837,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MenuConfigID
         {
@@ -851,7 +851,7 @@ namespace TALTAREL.Models
                 {
                     OnMenuConfigIDChanging(value);
                     ReportPropertyChanging("MenuConfigID");
-                    _MenuConfigID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MenuConfigID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MenuConfigID");
                     OnMenuConfigIDChanged();
                 }
@@ -864,7 +864,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MenuConfigName
         {
@@ -876,7 +876,7 @@ namespace TALTAREL.Models
             {
                 OnMenuConfigNameChanging(value);
                 ReportPropertyChanging("MenuConfigName");
-                _MenuConfigName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MenuConfigName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MenuConfigName");
                 OnMenuConfigNameChanged();
             }
@@ -888,7 +888,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Contents
         {
@@ -900,7 +900,7 @@ namespace TALTAREL.Models
             {
                 OnContentsChanging(value);
                 ReportPropertyChanging("Contents");
-                _Contents = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Contents = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Contents");
                 OnContentsChanged();
             }
@@ -912,7 +912,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MenuNo
         {
@@ -924,7 +924,7 @@ namespace TALTAREL.Models
             {
                 OnMenuNoChanging(value);
                 ReportPropertyChanging("MenuNo");
-                _MenuNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MenuNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MenuNo");
                 OnMenuNoChanged();
             }
@@ -941,9 +941,9 @@ namespace TALTAREL.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="Message")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="Message")]
     [global::System.Serializable()]
-    public partial class Message : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Message : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -963,7 +963,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MessageID
         {
@@ -977,7 +977,7 @@ namespace TALTAREL.Models
                 {
                     OnMessageIDChanging(value);
                     ReportPropertyChanging("MessageID");
-                    _MessageID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MessageID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MessageID");
                     OnMessageIDChanged();
                 }
@@ -990,7 +990,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -1002,7 +1002,7 @@ namespace TALTAREL.Models
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -1014,7 +1014,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> FK_UserSendID
         {
@@ -1026,7 +1026,7 @@ namespace TALTAREL.Models
             {
                 OnFK_UserSendIDChanging(value);
                 ReportPropertyChanging("FK_UserSendID");
-                _FK_UserSendID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FK_UserSendID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FK_UserSendID");
                 OnFK_UserSendIDChanged();
             }
@@ -1038,7 +1038,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> FK_UserReceiptID
         {
@@ -1050,7 +1050,7 @@ namespace TALTAREL.Models
             {
                 OnFK_UserReceiptIDChanging(value);
                 ReportPropertyChanging("FK_UserReceiptID");
-                _FK_UserReceiptID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FK_UserReceiptID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FK_UserReceiptID");
                 OnFK_UserReceiptIDChanged();
             }
@@ -1062,7 +1062,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime MessageDatetime
         {
@@ -1074,7 +1074,7 @@ namespace TALTAREL.Models
             {
                 OnMessageDatetimeChanging(value);
                 ReportPropertyChanging("MessageDatetime");
-                _MessageDatetime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MessageDatetime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MessageDatetime");
                 OnMessageDatetimeChanged();
             }
@@ -1086,7 +1086,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MessageTitle
         {
@@ -1098,7 +1098,7 @@ namespace TALTAREL.Models
             {
                 OnMessageTitleChanging(value);
                 ReportPropertyChanging("MessageTitle");
-                _MessageTitle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MessageTitle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MessageTitle");
                 OnMessageTitleChanged();
             }
@@ -1110,7 +1110,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MessageContent
         {
@@ -1122,7 +1122,7 @@ namespace TALTAREL.Models
             {
                 OnMessageContentChanging(value);
                 ReportPropertyChanging("MessageContent");
-                _MessageContent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MessageContent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MessageContent");
                 OnMessageContentChanged();
             }
@@ -1134,7 +1134,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MessageDesc
         {
@@ -1146,7 +1146,7 @@ namespace TALTAREL.Models
             {
                 OnMessageDescChanging(value);
                 ReportPropertyChanging("MessageDesc");
-                _MessageDesc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MessageDesc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MessageDesc");
                 OnMessageDescChanged();
             }
@@ -1158,7 +1158,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> MessageIsReply
         {
@@ -1170,7 +1170,7 @@ namespace TALTAREL.Models
             {
                 OnMessageIsReplyChanging(value);
                 ReportPropertyChanging("MessageIsReply");
-                _MessageIsReply = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MessageIsReply = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MessageIsReply");
                 OnMessageIsReplyChanged();
             }
@@ -1182,7 +1182,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> MessageUnRead
         {
@@ -1194,7 +1194,7 @@ namespace TALTAREL.Models
             {
                 OnMessageUnReadChanging(value);
                 ReportPropertyChanging("MessageUnRead");
-                _MessageUnRead = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MessageUnRead = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MessageUnRead");
                 OnMessageUnReadChanged();
             }
@@ -1209,7 +1209,7 @@ namespace TALTAREL.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Messages_Users", "User")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Messages_Users", "User")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -1217,11 +1217,11 @@ namespace TALTAREL.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users", "User").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users", "User").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users", "User").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users", "User").Value = value;
             }
         }
         /// <summary>
@@ -1229,24 +1229,24 @@ namespace TALTAREL.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users", "User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users", "User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("DB.FK_Messages_Users", "User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("DB.FK_Messages_Users", "User", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Messages_Users1", "User")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_Messages_Users1", "User")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -1254,11 +1254,11 @@ namespace TALTAREL.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users1", "User").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users1", "User").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users1", "User").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users1", "User").Value = value;
             }
         }
         /// <summary>
@@ -1266,17 +1266,17 @@ namespace TALTAREL.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> User1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> User1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users1", "User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DB.FK_Messages_Users1", "User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("DB.FK_Messages_Users1", "User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("DB.FK_Messages_Users1", "User", value);
                 }
             }
         }

@@ -12,8 +12,8 @@ namespace TALTAREL.Models
 	/// </KeyProperties>
 	[global::System.Serializable()]
 	[global::System.Runtime.Serialization.DataContract(IsReference=true)]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="VIPVideo")]
-	public partial class VIPVideo : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB", Name="VIPVideo")]
+	public partial class VIPVideo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -36,7 +36,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// There are no comments for Property VipVideoID in the schema.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public int VipVideoID
 		{
@@ -50,7 +50,7 @@ namespace TALTAREL.Models
 				{
 					OnVipVideoIDChanging(value);
 					ReportPropertyChanging("VipVideoID");
-					_VipVideoID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_VipVideoID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("VipVideoID");
 					OnVipVideoIDChanged();
 				}
@@ -63,7 +63,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// There are no comments for Property Status in the schema.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string Status
 		{
@@ -75,7 +75,7 @@ namespace TALTAREL.Models
 			{
 				OnStatusChanging(value);
 				ReportPropertyChanging("Status");
-				_Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("Status");
 				OnStatusChanged();
 			}
@@ -87,7 +87,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// There are no comments for Property UserID in the schema.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public int UserID
 		{
@@ -99,7 +99,7 @@ namespace TALTAREL.Models
 			{
 				OnUserIDChanging(value);
 				ReportPropertyChanging("UserID");
-				_UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("UserID");
 				OnUserIDChanged();
 			}
@@ -111,7 +111,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// There are no comments for Property VideoPartnerID in the schema.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public int VideoPartnerID
 		{
@@ -123,7 +123,7 @@ namespace TALTAREL.Models
 			{
 				OnVideoPartnerIDChanging(value);
 				ReportPropertyChanging("VideoPartnerID");
-				_VideoPartnerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_VideoPartnerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("VideoPartnerID");
 				OnVideoPartnerIDChanged();
 			}
@@ -135,7 +135,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// There are no comments for Property DateCreate in the schema.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public global::System.DateTime DateCreate
 		{
@@ -147,7 +147,7 @@ namespace TALTAREL.Models
 			{
 				OnDateCreateChanging(value);
 				ReportPropertyChanging("DateCreate");
-				_DateCreate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DateCreate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DateCreate");
 				OnDateCreateChanged();
 			}
@@ -159,7 +159,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// There are no comments for Property Description in the schema.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string Description
 		{
@@ -171,7 +171,7 @@ namespace TALTAREL.Models
 			{
 				OnDescriptionChanging(value);
 				ReportPropertyChanging("Description");
-				_Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Description");
 				OnDescriptionChanged();
 			}
@@ -187,18 +187,18 @@ namespace TALTAREL.Models
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_VIPVideo_Users", "User")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB", "FK_VIPVideo_Users", "User")]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::TALTAREL.Models.User User
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TALTAREL.Models.User>("DB.FK_VIPVideo_Users", "User").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TALTAREL.Models.User>("DB.FK_VIPVideo_Users", "User").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TALTAREL.Models.User>("DB.FK_VIPVideo_Users", "User").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TALTAREL.Models.User>("DB.FK_VIPVideo_Users", "User").Value = value;
 			}
 		}
 		/// <summary>
@@ -206,17 +206,17 @@ namespace TALTAREL.Models
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<global::TALTAREL.Models.User> UserReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TALTAREL.Models.User> UserReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TALTAREL.Models.User>("DB.FK_VIPVideo_Users", "User");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TALTAREL.Models.User>("DB.FK_VIPVideo_Users", "User");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TALTAREL.Models.User>("DB.FK_VIPVideo_Users", "User", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TALTAREL.Models.User>("DB.FK_VIPVideo_Users", "User", value);
 				}
 			}
 		}
@@ -229,9 +229,9 @@ namespace TALTAREL.Models
 	/// There are no comments for GetAlbumAndPhoto_Result in the schema.
 	/// </summary>
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAlbumAndPhoto_Result")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAlbumAndPhoto_Result")]
 	[global::System.Runtime.Serialization.DataContract(IsReference=true)]
-	public partial class GetAlbumAndPhoto_Result : global::System.Data.Objects.DataClasses.ComplexObject
+	public partial class GetAlbumAndPhoto_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
 	{
 		#region Factory Method
 	
@@ -250,7 +250,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public int AlbumID
 		{
@@ -262,7 +262,7 @@ namespace TALTAREL.Models
 			{
 				OnAlbumIDChanging(value);
 				ReportPropertyChanging("AlbumID");
-				_AlbumID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_AlbumID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("AlbumID");
 				OnAlbumIDChanged();
 			}
@@ -274,7 +274,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string AlbumName
 		{
@@ -286,7 +286,7 @@ namespace TALTAREL.Models
 			{
 				OnAlbumNameChanging(value);
 				ReportPropertyChanging("AlbumName");
-				_AlbumName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_AlbumName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("AlbumName");
 				OnAlbumNameChanged();
 			}
@@ -298,7 +298,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string PhotoPath
 		{
@@ -310,7 +310,7 @@ namespace TALTAREL.Models
 			{
 				OnPhotoPathChanging(value);
 				ReportPropertyChanging("PhotoPath");
-				_PhotoPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_PhotoPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("PhotoPath");
 				OnPhotoPathChanged();
 			}
@@ -326,9 +326,9 @@ namespace TALTAREL.Models
 	/// There are no comments for GetAlbumInfo_Result in the schema.
 	/// </summary>
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAlbumInfo_Result")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAlbumInfo_Result")]
 	[global::System.Runtime.Serialization.DataContract(IsReference=true)]
-	public partial class GetAlbumInfo_Result : global::System.Data.Objects.DataClasses.ComplexObject
+	public partial class GetAlbumInfo_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
 	{
 		#region Factory Method
 	
@@ -347,7 +347,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public int AlbumID
 		{
@@ -359,7 +359,7 @@ namespace TALTAREL.Models
 			{
 				OnAlbumIDChanging(value);
 				ReportPropertyChanging("AlbumID");
-				_AlbumID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_AlbumID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("AlbumID");
 				OnAlbumIDChanged();
 			}
@@ -371,7 +371,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string Status
 		{
@@ -383,7 +383,7 @@ namespace TALTAREL.Models
 			{
 				OnStatusChanging(value);
 				ReportPropertyChanging("Status");
-				_Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Status");
 				OnStatusChanged();
 			}
@@ -395,7 +395,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string AlbumName
 		{
@@ -407,7 +407,7 @@ namespace TALTAREL.Models
 			{
 				OnAlbumNameChanging(value);
 				ReportPropertyChanging("AlbumName");
-				_AlbumName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_AlbumName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("AlbumName");
 				OnAlbumNameChanged();
 			}
@@ -419,7 +419,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public Nullable<int> UserID
 		{
@@ -431,7 +431,7 @@ namespace TALTAREL.Models
 			{
 				OnUserIDChanging(value);
 				ReportPropertyChanging("UserID");
-				_UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("UserID");
 				OnUserIDChanged();
 			}
@@ -443,7 +443,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string AlbumType
 		{
@@ -455,7 +455,7 @@ namespace TALTAREL.Models
 			{
 				OnAlbumTypeChanging(value);
 				ReportPropertyChanging("AlbumType");
-				_AlbumType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_AlbumType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("AlbumType");
 				OnAlbumTypeChanged();
 			}
@@ -467,7 +467,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string Description
 		{
@@ -479,7 +479,7 @@ namespace TALTAREL.Models
 			{
 				OnDescriptionChanging(value);
 				ReportPropertyChanging("Description");
-				_Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Description");
 				OnDescriptionChanged();
 			}
@@ -491,7 +491,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string UserFullName
 		{
@@ -503,7 +503,7 @@ namespace TALTAREL.Models
 			{
 				OnUserFullNameChanging(value);
 				ReportPropertyChanging("UserFullName");
-				_UserFullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_UserFullName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("UserFullName");
 				OnUserFullNameChanged();
 			}
@@ -515,7 +515,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string ConfigText
 		{
@@ -527,7 +527,7 @@ namespace TALTAREL.Models
 			{
 				OnConfigTextChanging(value);
 				ReportPropertyChanging("ConfigText");
-				_ConfigText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ConfigText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("ConfigText");
 				OnConfigTextChanged();
 			}
@@ -543,9 +543,9 @@ namespace TALTAREL.Models
 	/// There are no comments for GetAlbumInfoById_Result in the schema.
 	/// </summary>
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAlbumInfoById_Result")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAlbumInfoById_Result")]
 	[global::System.Runtime.Serialization.DataContract(IsReference=true)]
-	public partial class GetAlbumInfoById_Result : global::System.Data.Objects.DataClasses.ComplexObject
+	public partial class GetAlbumInfoById_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
 	{
 		#region Factory Method
 	
@@ -564,7 +564,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public int AlbumID
 		{
@@ -576,7 +576,7 @@ namespace TALTAREL.Models
 			{
 				OnAlbumIDChanging(value);
 				ReportPropertyChanging("AlbumID");
-				_AlbumID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_AlbumID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("AlbumID");
 				OnAlbumIDChanged();
 			}
@@ -588,7 +588,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string Status
 		{
@@ -600,7 +600,7 @@ namespace TALTAREL.Models
 			{
 				OnStatusChanging(value);
 				ReportPropertyChanging("Status");
-				_Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Status");
 				OnStatusChanged();
 			}
@@ -612,7 +612,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string AlbumName
 		{
@@ -624,7 +624,7 @@ namespace TALTAREL.Models
 			{
 				OnAlbumNameChanging(value);
 				ReportPropertyChanging("AlbumName");
-				_AlbumName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_AlbumName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("AlbumName");
 				OnAlbumNameChanged();
 			}
@@ -636,7 +636,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public Nullable<int> UserID
 		{
@@ -648,7 +648,7 @@ namespace TALTAREL.Models
 			{
 				OnUserIDChanging(value);
 				ReportPropertyChanging("UserID");
-				_UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("UserID");
 				OnUserIDChanged();
 			}
@@ -660,7 +660,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string AlbumType
 		{
@@ -672,7 +672,7 @@ namespace TALTAREL.Models
 			{
 				OnAlbumTypeChanging(value);
 				ReportPropertyChanging("AlbumType");
-				_AlbumType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_AlbumType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("AlbumType");
 				OnAlbumTypeChanged();
 			}
@@ -684,7 +684,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string Description
 		{
@@ -696,7 +696,7 @@ namespace TALTAREL.Models
 			{
 				OnDescriptionChanging(value);
 				ReportPropertyChanging("Description");
-				_Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Description");
 				OnDescriptionChanged();
 			}
@@ -708,7 +708,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string UserFullName
 		{
@@ -720,7 +720,7 @@ namespace TALTAREL.Models
 			{
 				OnUserFullNameChanging(value);
 				ReportPropertyChanging("UserFullName");
-				_UserFullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_UserFullName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("UserFullName");
 				OnUserFullNameChanged();
 			}
@@ -732,7 +732,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string ConfigText
 		{
@@ -744,7 +744,7 @@ namespace TALTAREL.Models
 			{
 				OnConfigTextChanging(value);
 				ReportPropertyChanging("ConfigText");
-				_ConfigText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ConfigText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("ConfigText");
 				OnConfigTextChanged();
 			}
@@ -760,9 +760,9 @@ namespace TALTAREL.Models
 	/// There are no comments for GetAlbumStatus_Result in the schema.
 	/// </summary>
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAlbumStatus_Result")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAlbumStatus_Result")]
 	[global::System.Runtime.Serialization.DataContract(IsReference=true)]
-	public partial class GetAlbumStatus_Result : global::System.Data.Objects.DataClasses.ComplexObject
+	public partial class GetAlbumStatus_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
 	{
 		#region Factory Method
 
@@ -772,7 +772,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string ConfigKey
 		{
@@ -784,7 +784,7 @@ namespace TALTAREL.Models
 			{
 				OnConfigKeyChanging(value);
 				ReportPropertyChanging("ConfigKey");
-				_ConfigKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ConfigKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("ConfigKey");
 				OnConfigKeyChanged();
 			}
@@ -796,7 +796,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string ConfigText
 		{
@@ -808,7 +808,7 @@ namespace TALTAREL.Models
 			{
 				OnConfigTextChanging(value);
 				ReportPropertyChanging("ConfigText");
-				_ConfigText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ConfigText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("ConfigText");
 				OnConfigTextChanged();
 			}
@@ -824,9 +824,9 @@ namespace TALTAREL.Models
 	/// There are no comments for GetAllBlogOfFriends_Result in the schema.
 	/// </summary>
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAllBlogOfFriends_Result")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAllBlogOfFriends_Result")]
 	[global::System.Runtime.Serialization.DataContract(IsReference=true)]
-	public partial class GetAllBlogOfFriends_Result : global::System.Data.Objects.DataClasses.ComplexObject
+	public partial class GetAllBlogOfFriends_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
 	{
 		#region Factory Method
 	
@@ -845,7 +845,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public int BlogID
 		{
@@ -857,7 +857,7 @@ namespace TALTAREL.Models
 			{
 				OnBlogIDChanging(value);
 				ReportPropertyChanging("BlogID");
-				_BlogID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_BlogID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("BlogID");
 				OnBlogIDChanged();
 			}
@@ -869,7 +869,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string Status
 		{
@@ -881,7 +881,7 @@ namespace TALTAREL.Models
 			{
 				OnStatusChanging(value);
 				ReportPropertyChanging("Status");
-				_Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Status");
 				OnStatusChanged();
 			}
@@ -893,7 +893,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string BlogTitle
 		{
@@ -905,7 +905,7 @@ namespace TALTAREL.Models
 			{
 				OnBlogTitleChanging(value);
 				ReportPropertyChanging("BlogTitle");
-				_BlogTitle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_BlogTitle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("BlogTitle");
 				OnBlogTitleChanged();
 			}
@@ -917,7 +917,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public Nullable<int> UserID
 		{
@@ -929,7 +929,7 @@ namespace TALTAREL.Models
 			{
 				OnUserIDChanging(value);
 				ReportPropertyChanging("UserID");
-				_UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("UserID");
 				OnUserIDChanged();
 			}
@@ -941,7 +941,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string Description
 		{
@@ -953,7 +953,7 @@ namespace TALTAREL.Models
 			{
 				OnDescriptionChanging(value);
 				ReportPropertyChanging("Description");
-				_Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Description");
 				OnDescriptionChanged();
 			}
@@ -965,7 +965,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string BlogContent
 		{
@@ -977,7 +977,7 @@ namespace TALTAREL.Models
 			{
 				OnBlogContentChanging(value);
 				ReportPropertyChanging("BlogContent");
-				_BlogContent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_BlogContent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("BlogContent");
 				OnBlogContentChanged();
 			}
@@ -989,7 +989,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string ImageUpload
 		{
@@ -1001,7 +1001,7 @@ namespace TALTAREL.Models
 			{
 				OnImageUploadChanging(value);
 				ReportPropertyChanging("ImageUpload");
-				_ImageUpload = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ImageUpload = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("ImageUpload");
 				OnImageUploadChanged();
 			}
@@ -1013,7 +1013,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public Nullable<global::System.DateTime> Datepost
 		{
@@ -1025,7 +1025,7 @@ namespace TALTAREL.Models
 			{
 				OnDatepostChanging(value);
 				ReportPropertyChanging("Datepost");
-				_Datepost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Datepost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Datepost");
 				OnDatepostChanged();
 			}
@@ -1037,7 +1037,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string UserName
 		{
@@ -1049,7 +1049,7 @@ namespace TALTAREL.Models
 			{
 				OnUserNameChanging(value);
 				ReportPropertyChanging("UserName");
-				_UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("UserName");
 				OnUserNameChanged();
 			}
@@ -1061,7 +1061,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string UserFullName
 		{
@@ -1073,7 +1073,7 @@ namespace TALTAREL.Models
 			{
 				OnUserFullNameChanging(value);
 				ReportPropertyChanging("UserFullName");
-				_UserFullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_UserFullName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("UserFullName");
 				OnUserFullNameChanged();
 			}
@@ -1089,9 +1089,9 @@ namespace TALTAREL.Models
 	/// There are no comments for GetAllBlogs_Result in the schema.
 	/// </summary>
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAllBlogs_Result")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetAllBlogs_Result")]
 	[global::System.Runtime.Serialization.DataContract(IsReference=true)]
-	public partial class GetAllBlogs_Result : global::System.Data.Objects.DataClasses.ComplexObject
+	public partial class GetAllBlogs_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
 	{
 		#region Factory Method
 	
@@ -1115,7 +1115,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public int BlogID
 		{
@@ -1127,7 +1127,7 @@ namespace TALTAREL.Models
 			{
 				OnBlogIDChanging(value);
 				ReportPropertyChanging("BlogID");
-				_BlogID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_BlogID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("BlogID");
 				OnBlogIDChanged();
 			}
@@ -1139,7 +1139,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string Status
 		{
@@ -1151,7 +1151,7 @@ namespace TALTAREL.Models
 			{
 				OnStatusChanging(value);
 				ReportPropertyChanging("Status");
-				_Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("Status");
 				OnStatusChanged();
 			}
@@ -1163,7 +1163,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string BlogTitle
 		{
@@ -1175,7 +1175,7 @@ namespace TALTAREL.Models
 			{
 				OnBlogTitleChanging(value);
 				ReportPropertyChanging("BlogTitle");
-				_BlogTitle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_BlogTitle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("BlogTitle");
 				OnBlogTitleChanged();
 			}
@@ -1187,7 +1187,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public Nullable<int> UserID
 		{
@@ -1199,7 +1199,7 @@ namespace TALTAREL.Models
 			{
 				OnUserIDChanging(value);
 				ReportPropertyChanging("UserID");
-				_UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("UserID");
 				OnUserIDChanged();
 			}
@@ -1211,7 +1211,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string Description
 		{
@@ -1223,7 +1223,7 @@ namespace TALTAREL.Models
 			{
 				OnDescriptionChanging(value);
 				ReportPropertyChanging("Description");
-				_Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Description");
 				OnDescriptionChanged();
 			}
@@ -1235,7 +1235,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string BlogContent
 		{
@@ -1247,7 +1247,7 @@ namespace TALTAREL.Models
 			{
 				OnBlogContentChanging(value);
 				ReportPropertyChanging("BlogContent");
-				_BlogContent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_BlogContent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("BlogContent");
 				OnBlogContentChanged();
 			}
@@ -1259,7 +1259,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string ImageUpload
 		{
@@ -1271,7 +1271,7 @@ namespace TALTAREL.Models
 			{
 				OnImageUploadChanging(value);
 				ReportPropertyChanging("ImageUpload");
-				_ImageUpload = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ImageUpload = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("ImageUpload");
 				OnImageUploadChanged();
 			}
@@ -1283,7 +1283,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public global::System.DateTime Datepost
 		{
@@ -1295,7 +1295,7 @@ namespace TALTAREL.Models
 			{
 				OnDatepostChanging(value);
 				ReportPropertyChanging("Datepost");
-				_Datepost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Datepost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Datepost");
 				OnDatepostChanged();
 			}
@@ -1307,7 +1307,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string StatusText
 		{
@@ -1319,7 +1319,7 @@ namespace TALTAREL.Models
 			{
 				OnStatusTextChanging(value);
 				ReportPropertyChanging("StatusText");
-				_StatusText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_StatusText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("StatusText");
 				OnStatusTextChanged();
 			}
@@ -1331,7 +1331,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string UserName
 		{
@@ -1343,7 +1343,7 @@ namespace TALTAREL.Models
 			{
 				OnUserNameChanging(value);
 				ReportPropertyChanging("UserName");
-				_UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("UserName");
 				OnUserNameChanged();
 			}
@@ -1355,7 +1355,7 @@ namespace TALTAREL.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMember()]
 		public string UserFullName
 		{
@@ -1367,7 +1367,7 @@ namespace TALTAREL.Models
 			{
 				OnUserFullNameChanging(value);
 				ReportPropertyChanging("UserFullName");
-				_UserFullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_UserFullName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("UserFullName");
 				OnUserFullNameChanged();
 			}
