@@ -8,5 +8,5 @@ mariadbd --no-defaults --user=root --datadir=$D/data --socket=$D/sock --pid-file
   --bind-address=127.0.0.1 --old-mode=UTF8_IS_UTF8MB3,NO_NULL_COLLATION_IDS >$D/server.log 2>&1 &
 trap 'kill $(cat $D/pid) 2>/dev/null; wait; rm -rf $D' EXIT
 for i in $(seq 60); do mariadb --socket=$D/sock -uroot -e 'select 1' >/dev/null 2>&1 && break; sleep 1; done
-mariadb --socket=$D/sock -uroot < db/schema.sql
+cat db/schema.sql db/procedures.sql | mariadb --socket=$D/sock -uroot
 "$@"

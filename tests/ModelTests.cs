@@ -102,7 +102,7 @@ namespace TALTAREL.Models.Tests {
                 comment.Blog = blog;
                 comment.User = user;
                 comment.Event = ev;
-                Comment reply = Comment.CreateComment(0, "1", 0, 0, "reply", DateTime.Now, false);
+                Comment reply = Comment.CreateComment(0, "1", 0, 0, "re", DateTime.Now, false);
                 reply.Comment2 = comment;
                 reply.User = other;
                 blog.Comments.Add(reply);
@@ -120,7 +120,7 @@ namespace TALTAREL.Models.Tests {
                 Assert.That(user.EventParent.EventParentID, Is.EqualTo(parentID));
                 Assert.That(user.Albums.Single().Photos.Single().Album.AlbumID, Is.EqualTo(albumID));
                 Assert.That(user.Blogs.Single().Comments.Count, Is.EqualTo(2));
-                Assert.That(user.Comments.Single().Comment1.Single().CommentContent, Is.EqualTo("reply"));
+                Assert.That(user.Comments.Single().Comment1.Single().CommentContent, Is.EqualTo("re"));
                 Assert.That(user.Friends.Single().User.UserID, Is.EqualTo(userID));
                 Assert.That(user.VIPVideos.Single().User.UserID, Is.EqualTo(userID));
                 Assert.That(user.Messages.Single().User1.UserName, Is.EqualTo("rel2"));
@@ -128,7 +128,7 @@ namespace TALTAREL.Models.Tests {
                 Assert.That(db.Users.Single(u => u.UserName == "rel2").Messages1.Single().MessageID, Is.EqualTo(messageID));
             }
             using (DBContainer db = new DBContainer()) {
-                Comment reply = db.Comments.Single(c => c.CommentContent == "reply");
+                Comment reply = db.Comments.Single(c => c.CommentContent == "re");
                 Assert.That(reply.Comment2.CommentID, Is.EqualTo(commentID));
                 Assert.That(reply.Blog.User.UserID, Is.EqualTo(userID));
                 Assert.That(reply.Comment2.Event.EventID, Is.EqualTo(eventID));
