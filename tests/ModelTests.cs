@@ -146,8 +146,16 @@ namespace TALTAREL.Models.Tests {
                 db.AddToMenuConfigs(new MenuConfig());
                 Assert.Throws<UpdateException>(() => db.SaveChanges());
             }
-            // Connector/NET 6.9 keeps the failed transaction on the pooled connection.
-            MySql.Data.MySqlClient.MySqlConnection.ClearAllPools();
+            int userID;
+            using (DBContainer db = new DBContainer()) {
+                userID = Seed.User(db, "refused").UserID;
+                db.AddToAlbums(Album.CreateAlbum(0, "1", "Kept", userID, DateTime.Now));
+                db.SaveChanges();
+                Assert.Throws<EntityCommandExecutionException>(() => db.DeleteUser(userID));
+            }
+            using (DBContainer db = new DBContainer()) {
+                Assert.That(db.DeActivateUser(userID), Is.EqualTo(1));
+            }
         }
     }
 }
