@@ -2,7 +2,8 @@
 -- ObjectParameters in src/Models.DB.Designer.cs; a NULL filter parameter matches every row.
 -- Result columns come in the order of the result type's properties: the provider converts them by position.
 -- Status '1' is active/approved/accepted, '0' inactive/pending; Friends(UserID, FriendID, '0') is a request
--- from UserID to FriendID. StatusText and status lists come from ConfigValues by ConfigKeyGroup.
+-- from UserID to FriendID; once accepted ('1') it makes both friends of each other.
+-- StatusText and status lists come from ConfigValues by ConfigKeyGroup.
 USE taltarel;
 CREATE VIEW vBlogs AS SELECT b.*, IFNULL(s.ConfigText, b.Status) StatusText, u.UserName, u.UserFullName FROM Blog b
   LEFT JOIN Users u ON u.UserID = b.UserID LEFT JOIN ConfigValues s ON s.ConfigKeyGroup = 'Blogs' AND s.ConfigKey = b.Status;
@@ -21,7 +22,8 @@ CREATE VIEW vUsers AS SELECT u.*, IFNULL(s.ConfigText, u.Status) StatusText, e.E
   TIMESTAMPDIFF(YEAR, u.UserBirthday, CURDATE()) Age FROM Users u LEFT JOIN EventParents e ON e.EventParentID = u.FK_EventParentID
   LEFT JOIN ConfigValues s ON s.ConfigKeyGroup = 'Users' AND s.ConfigKey = u.Status;
 CREATE VIEW vFriends AS SELECT f.UserID OwnerID, f.Status, u.UserID, u.UserName, u.UserFullName, u.UserGender, u.UserBirthday,
-  u.UserEmail, u.UserAddCity FROM Friends f JOIN Users u ON u.UserID = f.FriendID;
+  u.UserEmail, u.UserAddCity FROM Friends f JOIN Users u ON u.UserID = f.FriendID UNION SELECT f.FriendID, f.Status, u.UserID, u.UserName,
+  u.UserFullName, u.UserGender, u.UserBirthday, u.UserEmail, u.UserAddCity FROM Friends f JOIN Users u ON u.UserID = f.UserID WHERE f.Status = '1';
 CREATE VIEW vConsultants AS SELECT c.*, IFNULL(s.ConfigText, c.Status) StatusText FROM Consultants c
   LEFT JOIN ConfigValues s ON s.ConfigKeyGroup = 'Consultants' AND s.ConfigKey = c.Status;
 CREATE VIEW vConsultings AS SELECT c.*, IFNULL(s.ConfigText, c.Status) StatusText FROM Consultings c
@@ -33,7 +35,7 @@ CREATE PROCEDURE BlogApprove(pStatus varchar(255), pBlogID int) UPDATE Blog SET 
 CREATE PROCEDURE BlogUnApprove(pStatus varchar(255), pBlogID int) UPDATE Blog SET Status = pStatus WHERE BlogID = pBlogID;
 CREATE PROCEDURE GetAllBlogByUserID(pUserID int) SELECT BlogID, Status, BlogTitle, UserID, Description, BlogContent, ImageUpload, Datepost, StatusText, UserName, UserFullName FROM vBlogs WHERE UserID = pUserID ORDER BY Datepost DESC;
 CREATE PROCEDURE GetAllBlogOfFriends(pUserID int) SELECT BlogID, Status, BlogTitle, UserID, Description, BlogContent, ImageUpload, Datepost, UserName, UserFullName FROM vBlogs WHERE UserID IN
-  (SELECT FriendID FROM Friends WHERE UserID = pUserID AND Status = '1') ORDER BY Datepost DESC;
+  (SELECT UserID FROM vFriends WHERE OwnerID = pUserID AND Status = '1') ORDER BY Datepost DESC;
 CREATE PROCEDURE GetDefaultBlog() SELECT MIN(BlogID) FROM Blog;
 CREATE PROCEDURE GetTopFiveBlogByUserID(pUserID int) SELECT BlogID, BlogTitle, Datepost FROM Blog WHERE UserID = pUserID ORDER BY Datepost DESC, BlogID DESC LIMIT 5;
 CREATE PROCEDURE GetAllDatePostFromBlogs() SELECT DISTINCT CAST(DATE(Datepost) AS datetime) Datepost FROM Blog ORDER BY 1 DESC;
@@ -87,8 +89,7 @@ CREATE PROCEDURE Member_SearchAllMessageByTitle(pUserReceiptID int, pMessageTitl
 CREATE PROCEDURE Admin_FilterForMessages(pDatePost datetime, pStatus varchar(255)) SELECT MessageID, Status, FK_UserSendID, FK_UserReceiptID, MessageDatetime, MessageTitle, MessageContent, StatusText, UserSendName, UserReceiptName FROM vMessages
   WHERE (pDatePost IS NULL OR DATE(MessageDatetime) = DATE(pDatePost)) AND (pStatus IS NULL OR Status = pStatus) ORDER BY MessageDatetime DESC;
 CREATE PROCEDURE DeleteAllMessageByUserID(pUserID int) DELETE FROM Messages WHERE FK_UserSendID = pUserID OR FK_UserReceiptID = pUserID;
-CREATE PROCEDURE GetAllFriendsByUser(pUserID int) SELECT f.UserID, f.FriendID, f.Status, u.UserName, u.UserFullName FROM Friends f
-  JOIN Users u ON u.UserID = f.FriendID WHERE f.UserID = pUserID;
+CREATE PROCEDURE GetAllFriendsByUser(pUserID int) SELECT OwnerID UserID, UserID FriendID, Status, UserName, UserFullName FROM vFriends WHERE OwnerID = pUserID;
 CREATE PROCEDURE GetAllFriendsOfCurrentUserByID(pUserID int) SELECT UserID, UserName, UserFullName, UserGender, UserBirthday, UserEmail, UserAddCity, Status FROM vFriends WHERE OwnerID = pUserID AND Status = '1' ORDER BY UserFullName;
 CREATE PROCEDURE SearchAllFriendsOfCurrentUserIdByFullName(pUserID int, pFriendFullName varchar(255)) SELECT UserID, UserName, UserFullName, UserGender, UserBirthday, UserEmail, UserAddCity, Status FROM vFriends
   WHERE OwnerID = pUserID AND Status = '1' AND UserFullName LIKE CONCAT('%', pFriendFullName, '%') ORDER BY UserFullName;

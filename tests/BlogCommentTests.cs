@@ -43,6 +43,7 @@ namespace TALTAREL.Models.Tests {
                 Assert.That(db.GetBlogByID(this.blog.BlogID).Single().UserFullName, Is.EqualTo("blogger Full"));
                 Assert.That(db.GetAllBlogByUserID(this.user.UserID).Single().BlogTitle, Is.EqualTo("Mine"));
                 Assert.That(db.GetAllBlogOfFriends(this.user.UserID).Single().BlogID, Is.EqualTo(this.friendBlog.BlogID));
+                Assert.That(db.GetAllBlogOfFriends(this.friend.UserID).Single().BlogID, Is.EqualTo(this.blog.BlogID));
                 Assert.That(db.GetDefaultBlog().Single(), Is.EqualTo(db.Blogs.Min(b => b.BlogID)));
                 Assert.That(db.GetTopFiveBlogByUserID(this.friend.UserID).Single().BlogTitle, Is.EqualTo("Friend's"));
                 Assert.That(db.GetAllDatePostFromBlogs().Select(d => d.Datepost), Has.Member(new DateTime(2026, 1, 2)));

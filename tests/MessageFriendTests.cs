@@ -63,9 +63,11 @@ namespace TALTAREL.Models.Tests {
                 Assert.That(db.SearchAllNewFriendsByCurrentUserIdAndFullName(me.UserID, "stranger").Single().UserID, Is.EqualTo(stranger.UserID));
                 Assert.That(db.UserExistInFriendsList(me.UserID, asker.UserID, "0").Single().UserID, Is.EqualTo(asker.UserID));
                 db.UpdateStatusToFriends(me.UserID, asker.UserID, "1");
+                Assert.That(db.GetAllFriendsOfCurrentUserByID(me.UserID).Select(f => f.UserName), Is.EquivalentTo(new[] { "pal", "asker" }));
+                Assert.That(db.GetAllFriendsOfCurrentUserByID(asker.UserID).Single().UserName, Is.EqualTo("me"));
                 Assert.That(db.UserExistInFriendsList(me.UserID, asker.UserID, "0").Count(), Is.EqualTo(0));
                 db.DeleteFriendFromFriendsList(me.UserID, pal.UserID);
-                Assert.That(db.GetAllFriendsByUser(me.UserID).Single().UserName, Is.EqualTo("wanted"));
+                Assert.That(db.GetAllFriendsByUser(me.UserID).Select(f => f.FriendID), Is.EquivalentTo(new[] { asker.UserID, wanted.UserID }));
                 db.DeleteAllFriendByUserID(me.UserID);
                 Assert.That(db.GetAllFriendsByUser(me.UserID).Count() + db.GetAllUsersWantToMakeFriendsWithMe(me.UserID).Count(), Is.EqualTo(0));
                 Assert.That(db.UserExistInFriendsList(me.UserID, null, "1").Count(), Is.EqualTo(0));
