@@ -1,5 +1,5 @@
 -- Views and procedures behind the function imports of DBContainer. Parameters come in the order of the
--- ObjectParameters in src/Models.DB.Designer.cs; a NULL filter parameter matches every row.
+-- ObjectParameters in src/Models.DBContainer.Designer.cs; a NULL filter parameter matches every row.
 -- Result columns come in the order of the result type's properties: the provider converts them by position.
 -- Status '1' is active/approved/accepted, '0' inactive/pending; Friends(UserID, FriendID, '0') is a request
 -- from UserID to FriendID; once accepted ('1') it makes both friends of each other.
